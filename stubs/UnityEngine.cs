@@ -10,11 +10,12 @@ foreach (var m in new[] { "Start", "Update" })
 	((Action)Delegate.CreateDelegate (typeof (Action), s, m)) ();
 Console.WriteLine ($"{s.camera.orthographic} {s.camera.orthographicSize}");
 
+#pragma warning disable CS9113
 namespace UnityEngine
 {
-	public class ExecuteInEditMode : Attribute { }
-	public class RequireComponent (Type type) : Attribute { }
-	public class AddComponentMenu (string menu) : Attribute { }
+	public class ExecuteInEditMode : Attribute;
+	public class RequireComponent (Type type) : Attribute;
+	public class AddComponentMenu (string menu) : Attribute;
 	public class MonoBehaviour { public Camera camera = new (); public Transform transform = new (); }
 	public class Camera { public bool orthographic; public float orthographicSize; public Rect rect; }
 	public struct Rect { public float yMin, yMax; }
